@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public abstract class OfflineAdsFullscreen : MonoBehaviour {
+
+	public abstract void Click ();
+}
